@@ -30,7 +30,7 @@ namespace belvinex
 		/// <summary>
 		/// Returning null leaves control lookup to the screen itself.
 		/// </summary>
-		public Controls.IControl GetControl(string sControlID)
+		public IControl GetControl(string sControlID)
 		{
 			try
 			{
@@ -92,7 +92,7 @@ namespace belvinex
 
 		}
 
-		public Controls.IGlobalVariable GetVariable(string sVariable)
+		public IGlobalVariable GetVariable(string sVariable)
 		{
 			try
 			{
