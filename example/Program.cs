@@ -33,6 +33,11 @@ namespace belvinex.Example
 			HttpContext.Current = context;
 		}
 
+		public static void Fill(object callout, string sMethod, string sErrNumber, string sErrMessage)
+		{
+			callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { sMethod, sErrNumber, sErrMessage });
+		}
+
 		static string Text(object result)
 		{
 			return result == null ? "null" : result is string ? "\"" + result + "\"" : result.ToString();
@@ -69,13 +74,12 @@ namespace belvinex.Example
 					Assembly.Load("belvinex").GetTypes().Where(t => t.Namespace == "belvinex").Select(t => t.Name).OrderBy(n => n)));
 				return 1;
 			}
-			SessionManager ISManager = new SessionManager();
+			ISessionManager ISManager = new SessionManager();
 			StartSession(ISManager);
 			IILBO ilbo = (IILBO)callout;
 			IContext ISMContext = (IContext)callout;
 			IIlboCallOut hooks = (IIlboCallOut)callout;
 			IMessage IMsg = ISManager.GetMessageObject();
-			ISessionManager session = ISManager;
 			IScreenObjectLauncher IHandler = null;
 			IDataBroker IDBroker = null;
 			Dictionary<string, object> items = new Dictionary<string, object>();
@@ -89,9 +93,9 @@ namespace belvinex.Example
 			Show("Constructor_Start", hooks.Constructor_Start(ref items));
 			hooks.AddViewInfo_Start(ref items);
 			Done("AddViewInfo_Start");
-			hooks.AddViewInfo_After_Context(ref items, ref session, ref ISMContext);
+			hooks.AddViewInfo_After_Context(ref items, ref ISManager, ref ISMContext);
 			Done("AddViewInfo_After_Context");
-			hooks.AddViewInfo_End(ref items, ref session, ref ISMContext);
+			hooks.AddViewInfo_End(ref items, ref ISManager, ref ISMContext);
 			Done("AddViewInfo_End");
 			Show("Constructor_After_AddViewInfo", hooks.Constructor_After_AddViewInfo(ref items));
 			hooks.InitializeControls_Start(ref items);
@@ -157,15 +161,15 @@ namespace belvinex.Example
 			Show("PerformTask", ilbo.PerformTask(sControlID, sEventName, "", out sTargetURL), sTargetURL);
 			Show("PerformTask_Start", hooks.PerformTask_Start(sControlID, sEventName, "", out sTargetURL, ref items), sTargetURL);
 			Show("PerformTask_After_Context", hooks.PerformTask_After_Context(sControlID, sEventName, "", out sTargetURL, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
 			Show("PerformTask_Before_ExecuteService", hooks.PerformTask_Before_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
 			Show("ExecuteService_Start", hooks.ExecuteService_Start(ref sServiceName));
 			Show("ExecuteService_End", hooks.ExecuteService_End(ref sServiceName));
 			Show("PerformTask_After_ExecuteService", hooks.PerformTask_After_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
 			Show("PerformTask_End", hooks.PerformTask_End(sControlID, sEventName, "", out sTargetURL, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
 
 			Show("PreProcess1_Start", hooks.PreProcess1_Start(ref items));
 			Show("PreProcess1", ilbo.PreProcess1());
@@ -191,23 +195,23 @@ namespace belvinex.Example
 			IAsyncResult result = Task.CompletedTask;
 			Show("BeginPerformTask_Start", hooks.BeginPerformTask_Start(cb, reqState, ref items));
 			Show("BeginPerformTask_After_Context", hooks.BeginPerformTask_After_Context(cb, reqState, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
 			Show("BeginPerformTask_Before_ExecuteService", hooks.BeginPerformTask_Before_ExecuteService(cb, reqState, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
 			Show("BeginExecuteService_Start", hooks.BeginExecuteService_Start(cb, reqState));
 			Show("BeginPerformTask_After_ExecuteService", hooks.BeginPerformTask_After_ExecuteService(cb, reqState, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 			Show("BeginPerformTask_End", hooks.BeginPerformTask_End(cb, reqState, ref items));
 			Show("EndPerformTask_Start", hooks.EndPerformTask_Start(result));
 			Show("EndPerformTask_After_Context", hooks.EndPerformTask_After_Context(result, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
 			Show("EndExecuteService_End", hooks.EndExecuteService_End(ref result));
 			Show("EndPerformTask_After_ExecuteService", hooks.EndPerformTask_After_ExecuteService(result, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 			Show("EndPerformTask_End", hooks.EndPerformTask_End(result, ref items,
-				ref ISMContext, ref session, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+				ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 
-			callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { screen + " : " + sEventName, sErrNumber, sErrMessage });
+			Fill(callout, screen + " : " + sEventName, sErrNumber, sErrMessage);
 			Console.WriteLine("Messages:");
 			foreach (string[] entry in ((Message)IMsg).Entries)
 				Console.WriteLine(string.Join(" | ", entry));

@@ -324,24 +324,19 @@ namespace belvinex.Tests
 			Assert.True(hooks.EndPerformTask_ErrHdlr(result, ref items, ref ex));
 		}
 
-		static void Fill(object callout, string sMethod, string sErrNumber, string sErrMessage)
-		{
-			callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { sMethod, sErrNumber, sErrMessage });
-		}
-
 		[Theory, MemberData(nameof(Screens))]
 		public void FillMessageObjectAddsToTheSessionsMessageList(string screen)
 		{
 			object callout = Program.Create(screen);
 			SessionManager manager = new SessionManager();
 			Program.StartSession(manager);
-			Fill(callout, screen + " : Save", "EX0001", "failed");
+			Program.Fill(callout, screen + " : Save", "EX0001", "failed");
 			Assert.Equal(new[] { new[] { "EX0001", "failed", screen + " : Save", "", "5" } }, ((Message)manager.GetMessageObject()).Entries);
 
 			Program.StartSession(null);
-			Fill(callout, screen + " : Save", "EX0002", "failed");
+			Program.Fill(callout, screen + " : Save", "EX0002", "failed");
 			HttpContext.Current = null;
-			Fill(callout, screen + " : Save", "EX0003", "failed");
+			Program.Fill(callout, screen + " : Save", "EX0003", "failed");
 			Assert.Single(((Message)manager.GetMessageObject()).Entries);
 		}
 	}
