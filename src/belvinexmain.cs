@@ -27,8 +27,7 @@ namespace belvinex
 		public IControl GetControl(String sControlID)
 		{
 			try{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}catch(Exception ex){
 				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new Exception(ex.Message,ex);
@@ -42,8 +41,7 @@ namespace belvinex
 		public string GetDataItem(string  sLinkID ,string  sDataItemName, long  nInstance)
 		{
 			try{
-				string sValue = "";
-				return sValue;
+				return "";
 			}catch(Exception ex){
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID+ "\", sDataItemName = \"" + sDataItemName+ "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new Exception(ex.Message,ex);
@@ -73,8 +71,7 @@ namespace belvinex
 		{
 			try
 			{
-				IGlobalVariable tmpVariable = null;
-				return tmpVariable;
+				return null;
 			}catch(Exception ex){
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable+"\")", "ILBO0008", ex.Message);
 				throw new Exception(ex.Message, ex);
@@ -102,8 +99,7 @@ namespace belvinex
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
 			try{
-				long nInstances =1;
-				return nInstances;
+				return 1;
 			}catch(Exception ex){
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
@@ -169,8 +165,7 @@ namespace belvinex
 		public string GetDisplayURL(String sTabName)
 		{
 			try{
-				string sURL = "";
-				return sURL;
+				return "";
 			}catch(Exception ex){
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \""+sTabName+"\")", "ILBO0018", ex.Message);
 				throw new Exception(ex.Message, ex);
@@ -593,8 +588,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -607,8 +601,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -621,8 +614,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -637,8 +629,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -652,8 +643,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -668,8 +658,7 @@ namespace belvinex
 		{
 			try
 			{
-				IControl tmpControl = null;
-				return tmpControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -687,8 +676,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -701,8 +689,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -715,8 +702,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -729,8 +715,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -743,8 +728,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -757,8 +741,7 @@ namespace belvinex
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -775,8 +758,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -788,9 +770,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -803,8 +783,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -816,9 +795,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -831,8 +808,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -844,9 +820,7 @@ namespace belvinex
 		{
 			try
 			{
-				long nInstances = 1;
-
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1629,17 +1603,14 @@ namespace belvinex
 		}
 
 		/// <summary>
-		/// The local variable shares the method's name, which C# allows. Returning null means no
-		/// context value is supplied at this stage.
+		/// Returning null means no context value is supplied at this stage.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 		{
 
 			try
 			{
-				Object GetContextValue_Start;
-				GetContextValue_Start = null;
-				return GetContextValue_Start;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1654,9 +1625,7 @@ namespace belvinex
 
 			try
 			{
-				Object GetContextValue_Start;
-				GetContextValue_Start = null;
-				return GetContextValue_Start;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1671,9 +1640,7 @@ namespace belvinex
 
 			try
 			{
-				Object GetContextValue_End;
-				GetContextValue_End = null;
-				return GetContextValue_End;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1688,9 +1655,7 @@ namespace belvinex
 
 			try
 			{
-				Object GetContextValue_End;
-				GetContextValue_End = null;
-				return GetContextValue_End;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1705,9 +1670,7 @@ namespace belvinex
 
 			try
 			{
-				Object GetContextValue_ErrHdlr;
-				GetContextValue_ErrHdlr = null;
-				return GetContextValue_ErrHdlr;
+				return null;
 			}
 			catch(Exception ex1)
 			{
@@ -1722,9 +1685,7 @@ namespace belvinex
 
 			try
 			{
-				Object GetContextValue_ErrHdlr;
-				GetContextValue_ErrHdlr = null;
-				return GetContextValue_ErrHdlr;
+				return null;
 			}
 			catch(Exception ex1)
 			{
@@ -1955,9 +1916,7 @@ namespace belvinex
 
 			try
 			{
-				String GetDisplayURL_Start;
-				GetDisplayURL_Start = "";
-				return GetDisplayURL_Start;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1972,9 +1931,7 @@ namespace belvinex
 
 			try
 			{
-				String GetDisplayURL_End;
-				GetDisplayURL_End = "";
-				return GetDisplayURL_End;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1989,9 +1946,7 @@ namespace belvinex
 
 			try
 			{
-				String GetDisplayURL_ErrHdlr;
-				GetDisplayURL_ErrHdlr = "";
-				return GetDisplayURL_ErrHdlr;
+				return "";
 			}
 			catch(Exception ex1)
 			{

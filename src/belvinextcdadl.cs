@@ -103,8 +103,7 @@ namespace belvinex
             try
             {
                 // No global variable is supplied for any name, so callers get null.
-                IGlobalVariable tempCtrl = null;
-                return tempCtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1035,8 +1034,7 @@ namespace belvinex
         {
             try
             {
-                IGlobalVariable tempCtrl = null;
-                return tempCtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1049,8 +1047,7 @@ namespace belvinex
         {
             try
             {
-                IGlobalVariable tempCtrl = null;
-                return tempCtrl;
+                return null;
             }
             catch (Exception exx)
             {

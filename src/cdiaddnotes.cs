@@ -2178,37 +2178,32 @@ public class cdiaddnotes: IILBO, IContext, IIlboCallOut
         /// </summary>
         public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool PreConditionResult = true;
-            return PreConditionResult;
+            return true;
         }
 
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool PostConditionResult = true;
-            return PostConditionResult;
+            return true;
         }
 
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
 
-            bool PreConditionResult = true;
-            return PreConditionResult;
+            return true;
 
         }
 
         public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
 
-            bool PostConditionResult = true;
-            return PostConditionResult;
+            return true;
 
         }
 
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
 
-            bool AfterContextResult = true;
-            return AfterContextResult;
+            return true;
 
         }
 
@@ -2216,16 +2211,14 @@ public class cdiaddnotes: IILBO, IContext, IIlboCallOut
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
 
-            bool BeforeExecuteServiceResult = true;
-            return BeforeExecuteServiceResult;
+            return true;
 
         }
 
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
 
-            bool AfterExecuteServiceResult = true;
-            return AfterExecuteServiceResult;
+            return true;
 
         }
         #endregion WebCallOut_StateBag
@@ -2237,23 +2230,20 @@ public class cdiaddnotes: IILBO, IContext, IIlboCallOut
         public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
 
-            bool ErrorResult = true;
-            return ErrorResult;
+            return true;
 
         }
 
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
 
-            bool AfterContextResult = true;
-            return AfterContextResult;
+            return true;
 
         }
 
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            bool ErroResult = true;
-            return ErroResult;
+            return true;
 
         }
 
@@ -2261,30 +2251,26 @@ public class cdiaddnotes: IILBO, IContext, IIlboCallOut
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
 
-            bool PreConditionResult = true;
-            return PreConditionResult;
+            return true;
 
         }
 
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
 
-            bool PostConditionResult = true;
-            return PostConditionResult;
+            return true;
 
         }
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
         {
-            bool ErrorResult = true;
-            return ErrorResult;
+            return true;
 
         }
 
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
         {
-            bool ErroResult = true;
-            return ErroResult;
+            return true;
 
         }
 
@@ -2300,8 +2286,7 @@ public class cdiaddnotes: IILBO, IContext, IIlboCallOut
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
 
-            bool AfterExecuteServiceResult = true;
-            return AfterExecuteServiceResult;
+            return true;
 
         }    
         #endregion WebCallout_EndPoint
