@@ -2618,7 +2618,7 @@ public class belvinexadj: IILBO, IContext, IIlboCallOut
 			// The message is added with the error number, the text and the calling method's label
 			// in that argument order. The empty string and the fixed value 5 are passed through
 			// unchanged on every call.
-			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, ((long)5).ToString());
+			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 		}
 		catch (Exception)
 		{

@@ -2110,8 +2110,8 @@ namespace belvinex
                 // Reads the session entry by its literal key "SessionManager". A null entry, or a
                 // null HttpContext.Current, ends here with an exception that the catch below
                 // absorbs.
-                ISessionManager Session_ = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage Msg = Session_.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage Msg = ISManager.GetMessageObject();
                 // The arguments go in the order code, text, method, then an empty string and the
                 // fixed value "5". The callers pass the method label third, so the label is what
                 // identifies the failing hook in the message list.

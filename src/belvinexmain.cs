@@ -2016,12 +2016,10 @@ namespace belvinex
 		{
 			try
 			{
-				IMessage objMsg = null;
-				ISessionManager ISManager = null;
 				// The session entry is cast directly. A missing entry yields null, and the next
 				// call fails inside the try.
-				ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-				objMsg = ISManager.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage objMsg = ISManager.GetMessageObject();
 				// The arguments are code, text, method label, an empty string and "5", passed as a
 				// string.
 				objMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
