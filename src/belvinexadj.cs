@@ -2627,7 +2627,7 @@ public class belvinexadj: IILBO, IContext, IIlboCallOut
 
 	#endregion
 
-	#region "Wev Callout Methods"
+	#region "Web Callout Methods"
 	///<summary>
     /// This method is to execute before BeginREST operation.
     ///</summary>

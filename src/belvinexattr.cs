@@ -26,7 +26,7 @@ namespace belvinex
 	public class belvinexattr : IILBO, IContext, IIlboCallOut
 	{
 
-		#region --- 1) PUBLIC FACE PROCEDURES / FUNCTIONS ---
+		#region IILBO and IContext Members
 		/// <summary>
 		/// Returning null leaves control lookup to the screen itself.
 		/// </summary>
@@ -1965,7 +1965,7 @@ namespace belvinex
 		//end of [IIlbo CallOut Members]
 		#endregion
 
-		#region --- 2) PRIVATE HELPERS ---
+		#region Populating Message Object
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 		{
 			// Every failure in here is swallowed, so logging can never hide or replace the error
