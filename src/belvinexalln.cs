@@ -2117,7 +2117,7 @@ namespace belvinex
                 // identifies the failing hook in the message list.
                 Msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception Ex) { }
+            catch (Exception) { }
         }
 
         #endregion Populating Message Object

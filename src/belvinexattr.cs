@@ -1983,7 +1983,7 @@ namespace belvinex
 				// share them.
 				appMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 
 
